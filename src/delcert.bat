@@ -1,0 +1,2 @@
+@echo off
+certutil -user -delstore Root BelleTec
